@@ -14,6 +14,9 @@ namespace CurseChecker
                 Console.WriteLine("Írd ide a mondatod:");
 
                 string beolvasottMondat = Console.ReadLine();
+                // End of input here ends the run, as it does at the answer prompt.
+                if (beolvasottMondat == null)
+                    break;
                 // Lower-casing makes the match case-insensitive, since every listed word is lower
                 // case.
                 beolvasottMondat = beolvasottMondat.ToLower();

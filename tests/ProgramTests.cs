@@ -61,5 +61,11 @@ namespace CurseChecker.Tests
         {
             Assert.Equal(new[] { Prompt, "Ez a szó benne van: szar", Again }, Run(input));
         }
+
+        [Fact]
+        public void EndOfInputAtSentencePromptEndsTheRun()
+        {
+            Assert.Equal(new[] { Prompt, "Ez a szó benne van: szar", Again, Prompt }, Run("szar\ni\n"));
+        }
     }
 }
