@@ -52,8 +52,7 @@ namespace CurseChecker
                     {
                         Console.WriteLine("Ez a szó benne van: fos");
                     }
-                    // Any text containing "bassza" also contains "basz", so both lines are printed
-                    // for it.
+                    // "bassza" does not contain "basz", so it is checked on its own.
                     if (beolvasottMondat.Contains("bassza"))
                     {
                         Console.WriteLine("Ez a szó benne van: bassza");
@@ -66,8 +65,7 @@ namespace CurseChecker
                     {
                         Console.WriteLine("Ez a szó benne van: redva");
                     }
-                    // "redvás" contains "redva", so a hit here always comes with the "redva" line
-                    // above.
+                    // "redvás" does not contain "redva" ("á" is not "a"), so it is checked on its own.
                     if (beolvasottMondat.Contains("redvás"))
                     {
                         Console.WriteLine("Ez a szó benne van: redvás");
